@@ -13,7 +13,7 @@ public class TwoDCamera : MonoBehaviour {
 
 	void FixedUpdate () {
         float x = Input.GetAxis("Horizontal");
-        Vector3 keyboardmove = new Vector3(x,x,0);
+        Vector3 keyboardmove = new Vector3(x,0,0);
          rigidbody.AddForce(keyboardmove * speed * Time.deltaTime);
 
         // Grounded means a downward ray hits within one unit; held space applies the impulse every
